@@ -1,0 +1,52 @@
+namespace DormeNia
+{
+    public partial class MainWindow
+    {
+        /// <summary>
+        /// The mode (0 to 6) whose texts GetModeTexts fills.
+        /// </summary>
+        private int c31c724c1da674bf89458e8b21d7083c7;
+        private System.Windows.Forms.NumericUpDown modeUpDown;
+        private System.Windows.Forms.Label[] textLabels;
+
+        public MainWindow()
+        {
+            InitializeComponent();
+            ShowModeTexts(this, System.EventArgs.Empty);
+        }
+
+        private void InitializeComponent()
+        {
+            this.modeUpDown = new System.Windows.Forms.NumericUpDown();
+            this.modeUpDown.Maximum = 6;
+            this.modeUpDown.ValueChanged += new System.EventHandler(this.ShowModeTexts);
+            this.Controls.Add(this.modeUpDown);
+            this.textLabels = new System.Windows.Forms.Label[7];
+            for (int i = 0; i < 7; i++)
+            {
+                this.textLabels[i] = new System.Windows.Forms.Label();
+                this.textLabels[i].Top = 30 * (i + 1);
+                this.Controls.Add(this.textLabels[i]);
+            }
+        }
+
+        /// <summary>
+        /// Sets the chosen mode and shows its texts, with text5 preset blank as GetModeTexts asks.
+        /// </summary>
+        private void ShowModeTexts(object sender, System.EventArgs e)
+        {
+            c31c724c1da674bf89458e8b21d7083c7 = (int)this.modeUpDown.Value;
+            string[] texts = new string[7];
+            for (int i = 0; i < 7; i++)
+            {
+                texts[i] = this.textLabels[i].Text;
+            }
+            texts[4] = string.Empty;
+            GetModeTexts(ref texts[0], ref texts[1], ref texts[2], ref texts[3], ref texts[4], ref texts[5], ref texts[6]);
+            for (int i = 0; i < 7; i++)
+            {
+                this.textLabels[i].Text = texts[i];
+            }
+        }
+    }
+}
