@@ -5,7 +5,7 @@ namespace DormeNia
         /// <summary>
         /// The mode (0 to 6) whose texts GetModeTexts fills.
         /// </summary>
-        private int c31c724c1da674bf89458e8b21d7083c7;
+        private int mode;
         private System.Windows.Forms.NumericUpDown modeUpDown;
         private System.Windows.Forms.Label[] textLabels;
 
@@ -35,7 +35,7 @@ namespace DormeNia
         /// </summary>
         private void ShowModeTexts(object sender, System.EventArgs e)
         {
-            c31c724c1da674bf89458e8b21d7083c7 = (int)this.modeUpDown.Value;
+            mode = (int)this.modeUpDown.Value;
             string[] texts = new string[7];
             for (int i = 0; i < 7; i++)
             {

@@ -3,7 +3,7 @@ namespace DormeNia
     public partial class MainWindow : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Fills the seven texts for the mode held in c31c724c1da674bf89458e8b21d7083c7. Parameters
+        /// Fills the seven texts for the mode held in <see cref="mode"/>. Parameters
         /// are ref, not out, so any text a case does not assign keeps the caller's value; text5 is
         /// assigned only in mode 0, so callers must preset it for modes 1 to 6.
         /// </summary>
@@ -11,7 +11,7 @@ namespace DormeNia
         {
             // A mode outside 0 to 6 matches no case and leaves all seven texts exactly as the
             // caller passed them.
-            switch (c31c724c1da674bf89458e8b21d7083c7)
+            switch (mode)
             {
                 case 0:
                     text1 = EncodedStrings.Decode(28011);
