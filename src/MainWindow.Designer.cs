@@ -22,7 +22,7 @@ namespace DormeNia
             this.modeUpDown.ValueChanged += new System.EventHandler(this.ShowModeTexts);
             this.Controls.Add(this.modeUpDown);
             this.textLabels = new System.Windows.Forms.Label[7];
-            for (int i = 0; i < 7; i++)
+            for (int i = 0; i < this.textLabels.Length; i++)
             {
                 this.textLabels[i] = new System.Windows.Forms.Label();
                 this.textLabels[i].Top = 30 * (i + 1);
@@ -36,14 +36,14 @@ namespace DormeNia
         private void ShowModeTexts(object sender, System.EventArgs e)
         {
             mode = (int)this.modeUpDown.Value;
-            string[] texts = new string[7];
-            for (int i = 0; i < 7; i++)
+            string[] texts = new string[this.textLabels.Length];
+            for (int i = 0; i < texts.Length; i++)
             {
                 texts[i] = this.textLabels[i].Text;
             }
             texts[4] = string.Empty;
             GetModeTexts(ref texts[0], ref texts[1], ref texts[2], ref texts[3], ref texts[4], ref texts[5], ref texts[6]);
-            for (int i = 0; i < 7; i++)
+            for (int i = 0; i < texts.Length; i++)
             {
                 this.textLabels[i].Text = texts[i];
             }
